@@ -8,6 +8,14 @@ namespace DiversityAgents {
         ///</summary>
         public partial class AgentContactInformationRow : global::System.Data.DataRow {
 
+            private AgentContactInformationDataTable tableAgentContactInformation;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal AgentContactInformationRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableAgentContactInformation = ((AgentContactInformationDataTable)(this.Table));
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string AddressType {
                 get {
@@ -367,6 +375,216 @@ namespace DiversityAgents {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetValidUntilNull() {
                 this[this.tableAgentContactInformation.ValidUntilColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class AgentImageRow : global::System.Data.DataRow {
+
+            private AgentImageDataTable tableAgentImage;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal AgentImageRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableAgentImage = ((AgentImageDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AgentID {
+                get {
+                    return ((int)(this[this.tableAgentImage.AgentIDColumn]));
+                }
+                set {
+                    this[this.tableAgentImage.AgentIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string URI {
+                get {
+                    return ((string)(this[this.tableAgentImage.URIColumn]));
+                }
+                set {
+                    this[this.tableAgentImage.URIColumn] = value;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class AgentProjectRow : global::System.Data.DataRow {
+
+            private AgentProjectDataTable tableAgentProject;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal AgentProjectRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableAgentProject = ((AgentProjectDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AgentID {
+                get {
+                    return ((int)(this[this.tableAgentProject.AgentIDColumn]));
+                }
+                set {
+                    this[this.tableAgentProject.AgentIDColumn] = value;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class AgentProjectListRow : global::System.Data.DataRow {
+
+            private AgentProjectListDataTable tableAgentProjectList;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal AgentProjectListRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableAgentProjectList = ((AgentProjectListDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AgentID {
+                get {
+                    return ((int)(this[this.tableAgentProjectList.AgentIDColumn]));
+                }
+                set {
+                    this[this.tableAgentProjectList.AgentIDColumn] = value;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class AgentReferenceRow : global::System.Data.DataRow {
+
+            private AgentReferenceDataTable tableAgentReference;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal AgentReferenceRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableAgentReference = ((AgentReferenceDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AgentID {
+                get {
+                    return ((int)(this[this.tableAgentReference.AgentIDColumn]));
+                }
+                set {
+                    this[this.tableAgentReference.AgentIDColumn] = value;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class AgentRelationRow : global::System.Data.DataRow {
+
+            private AgentRelationDataTable tableAgentRelation;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal AgentRelationRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableAgentRelation = ((AgentRelationDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AgentID {
+                get {
+                    return ((int)(this[this.tableAgentRelation.AgentIDColumn]));
+                }
+                set {
+                    this[this.tableAgentRelation.AgentIDColumn] = value;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class AgentRelationListRow : global::System.Data.DataRow {
+
+            private AgentRelationListDataTable tableAgentRelationList;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal AgentRelationListRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableAgentRelationList = ((AgentRelationListDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AgentID {
+                get {
+                    return ((int)(this[this.tableAgentRelationList.AgentIDColumn]));
+                }
+                set {
+                    this[this.tableAgentRelationList.AgentIDColumn] = value;
+                }
+            }
+        }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class AgentRow : global::System.Data.DataRow {
+
+            private AgentDataTable tableAgent;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal AgentRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableAgent = ((AgentDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AgentID {
+                get {
+                    return ((int)(this[this.tableAgent.AgentIDColumn]));
+                }
+                set {
+                    this[this.tableAgent.AgentIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int AgentParentID {
+                get {
+                    try {
+                        return ((int)(this[this.tableAgent.AgentParentIDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("Der Wert für Spalte AgentParentID in Tabelle Agent ist DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableAgent.AgentParentIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsAgentParentIDNull() {
+                return this.IsNull(this.tableAgent.AgentParentIDColumn);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetAgentParentIDNull() {
+                this[this.tableAgent.AgentParentIDColumn] = global::System.Convert.DBNull;
             }
         }
 
