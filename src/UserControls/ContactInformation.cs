@@ -77,7 +77,7 @@ namespace DiversityAgents.UserControls
             this.labelContactNotes = new System.Windows.Forms.Label();
             this.textBoxEmail = new System.Windows.Forms.TextBox();
             this.agentContactInformationBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.dataSetAgent = new DiversityAgents.Datasets.DataSetAgent();
+            this.dataSetAgent = new DiversityAgents.DataSetAgent();
             this.labelEmail = new System.Windows.Forms.Label();
             this.textBoxTelefax = new System.Windows.Forms.TextBox();
             this.textBoxCellularPhone = new System.Windows.Forms.TextBox();
@@ -556,6 +556,6 @@ namespace DiversityAgents.UserControls
         private System.Windows.Forms.TextBox textBoxContactValidUntil;
         private System.Windows.Forms.TextBox textBoxAddressType;
         private System.Windows.Forms.BindingSource agentContactInformationBindingSource;
-        private Datasets.DataSetAgent dataSetAgent;
+        private DataSetAgent dataSetAgent;
     }
 }
