@@ -54,6 +54,7 @@ namespace DiversityAgents.Forms
             // 
             // dataGridView
             // 
+            dataGridView.AllowUserToAddRows = false;
             dataGridView.AutoGenerateColumns = false;
             dataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             dataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] { loginNameDataGridViewTextBoxColumn, combinedNameCacheDataGridViewTextBoxColumn, userURIDataGridViewTextBoxColumn, projectIDDataGridViewTextBoxColumn });
@@ -63,6 +64,9 @@ namespace DiversityAgents.Forms
             dataGridView.Name = "dataGridView";
             dataGridView.Size = new System.Drawing.Size(418, 227);
             dataGridView.TabIndex = 0;
+            dataGridView.CellFormatting += dataGridView_CellFormatting;
+            dataGridView.DataError += dataGridView_DataError;
+            dataGridView.EditingControlShowing += dataGridView_EditingControlShowing;
             // 
             // loginNameDataGridViewTextBoxColumn
             // 
