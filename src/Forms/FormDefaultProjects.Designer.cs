@@ -67,6 +67,7 @@ namespace DiversityAgents.Forms
             dataGridView.CellFormatting += dataGridView_CellFormatting;
             dataGridView.DataError += dataGridView_DataError;
             dataGridView.EditingControlShowing += dataGridView_EditingControlShowing;
+            dataGridView.HelpRequested += FormDefaultProjects_HelpRequested;
             // 
             // loginNameDataGridViewTextBoxColumn
             // 
