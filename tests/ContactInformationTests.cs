@@ -15,7 +15,7 @@ namespace DiversityAgents.Tests
         }
 
         [Fact]
-        public void ShowsTheAgentsFirstContactEntryOrNothing()
+        public void ShowsTheAgentsFirstContactEntryOrNothingOnTheSameControl()
         {
             using (Form form = new Form())
             {
@@ -32,6 +32,10 @@ namespace DiversityAgents.Tests
                 Assert.False(agentWithout.ContainsData());
                 Assert.Equal("", Box(agentWithout, "textBoxCountry"));
                 Assert.Equal("", Box(agentWithout, "textBoxEmail"));
+                agent.initControl(7, 0);
+                Assert.Equal("Madrid", Box(agent, "textBoxCity"));
+                agent.initControl(6, 0);
+                Assert.False(agent.ContainsData());
             }
         }
     }

@@ -9,11 +9,12 @@ namespace DiversityWorkbench.Forms
     {
         /// <summary>
         /// Sets the adapter up for the SQL on a connection with the given connection string and fills
-        /// the table with what it returns.
+        /// the table with what it returns, and nothing else.
         /// </summary>
         public static void initSqlAdapter(ref SqlDataAdapter adapter, DataTable table, string sql, string connectionString)
         {
             adapter = new SqlDataAdapter(sql, new SqlConnection(connectionString));
+            table.Clear();
             adapter.Fill(table);
         }
     }
