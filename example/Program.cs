@@ -4,8 +4,9 @@ using System.Windows.Forms;
 namespace DiversityAgents.Example
 {
     /// <summary>
-    /// Starts the library: Example.exe CONNECTIONSTRING [AGENTID]. With an AgentID it shows that
-    /// agent's contact information, else the dialog for the users' default projects.
+    /// Starts the library: Example.exe CONNECTIONSTRING [AGENTID DISPLAYORDER]. With an AgentID and
+    /// a DisplayOrder it shows that contact entry of the agent, else the dialog for the users'
+    /// default projects.
     /// </summary>
     static class Program
     {
@@ -18,7 +19,7 @@ namespace DiversityAgents.Example
                 Form form = new Form();
                 form.Text = "Contact information";
                 form.ClientSize = new System.Drawing.Size(471, 280);
-                UserControls.ContactInformation contact = new UserControls.ContactInformation(int.Parse(args[1]), 0);
+                UserControls.ContactInformation contact = new UserControls.ContactInformation(int.Parse(args[1]), int.Parse(args[2]));
                 contact.Dock = DockStyle.Fill;
                 form.Controls.Add(contact);
                 Application.Run(form);

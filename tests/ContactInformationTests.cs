@@ -15,12 +15,12 @@ namespace DiversityAgents.Tests
         }
 
         [Fact]
-        public void ShowsTheAgentsFirstContactEntryOrNothingOnTheSameControl()
+        public void ShowsTheRequestedContactEntryOrNothingOnTheSameControl()
         {
             using (Form form = new Form())
             {
-                ContactInformation agent = new ContactInformation(5, 0);
-                ContactInformation agentWithout = new ContactInformation(6, 0);
+                ContactInformation agent = new ContactInformation(5, 1);
+                ContactInformation agentWithout = new ContactInformation(6, 1);
                 form.Controls.Add(agent);
                 form.Controls.Add(agentWithout);
                 form.Show();
@@ -32,9 +32,11 @@ namespace DiversityAgents.Tests
                 Assert.False(agentWithout.ContainsData());
                 Assert.Equal("", Box(agentWithout, "textBoxCountry"));
                 Assert.Equal("", Box(agentWithout, "textBoxEmail"));
-                agent.initControl(7, 0);
+                agent.initControl(5, 2);
+                Assert.Equal("Lyon", Box(agent, "textBoxCity"));
+                agent.initControl(7, 1);
                 Assert.Equal("Madrid", Box(agent, "textBoxCity"));
-                agent.initControl(6, 0);
+                agent.initControl(6, 1);
                 Assert.False(agent.ContainsData());
             }
         }

@@ -23,12 +23,12 @@ namespace DiversityAgents.UserControls
 
         public void initControl(int AgentID, int DisplayOrder)
         {
-            // TOP 1 with ORDER BY DisplayOrder selects only the entry with the lowest DisplayOrder
-            // for this agent. An agent with no entries yields no row, so the bound boxes stay
-            // empty.
+            // This selects only the agent's entry with the given DisplayOrder. If the agent has no
+            // such entry, no row is returned, so the bound boxes stay empty.
             string SQL = "SELECT TOP 1 AgentID, DisplayOrder, ParentName, AddressType, Country, City, PostalCode, "
                 + "Streetaddress, Address, Telephone, CellularPhone, Telefax, Email, URI, Notes, ValidFrom, ValidUntil, "
-                + "LogUpdatedWhen FROM dbo.AgentContactInformation_Public() WHERE (AgentID = " + AgentID.ToString() + ") "
+                + "LogUpdatedWhen FROM dbo.AgentContactInformation_Public() WHERE (AgentID = " + AgentID.ToString()
+                + " AND DisplayOrder = " + DisplayOrder.ToString() + ") "
                 + "ORDER BY DisplayOrder ";
             DiversityWorkbench.Forms.FormFunctions.initSqlAdapter(ref this._SqlDataAdapterAgentContact, this.dataSetAgent.AgentContactInformation, SQL, DiversityWorkbench.Settings.ConnectionString);
             // The panel starts disabled in the designer and is enabled only here, once the adapter
